@@ -1,0 +1,13 @@
+namespace PomodoroSuite.EntidadesNegocio.Enumeradores
+{
+    /// <summary>
+    /// Values are persisted as integers; keep the numbers when adding members.
+    /// </summary>
+    public enum Estado
+    {
+        Planeado=0,
+        EnProgreso=1,
+        Terminado=2,
+        Cancelado=3
+    }
+}

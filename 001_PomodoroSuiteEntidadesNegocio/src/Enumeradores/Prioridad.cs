@@ -1,0 +1,12 @@
+namespace PomodoroSuite.EntidadesNegocio.Enumeradores
+{
+    /// <summary>
+    /// Stored as an integer; order runs from low (0) to high (2).
+    /// </summary>
+    public enum Prioridad
+    {
+        Baja=0,
+        Normal=1,
+        Alta=2
+    }
+}
