@@ -79,8 +79,8 @@ namespace PomodoroSuite.FW.DAL
             // Counts the column "Id" + class name, not _idTabla. For an entity class Tarea this is
             // "Select count(IdTarea) From <table>", so the key column must follow that naming.
             string sql = "Select count(Id" + _tipoEntidad.Name + ") From " + _nombreTabla;
-            // The cast only works if the provider returns Int32, as COUNT does on SQL Server.
-            suma = (int)_database.ExecuteScalar(CommandType.Text, sql);
+            // COUNT comes back as Int32 on SQL Server and as Int64 on other providers, so it is converted.
+            suma = Convert.ToInt32(_database.ExecuteScalar(CommandType.Text, sql));
             return suma;
         }
 
@@ -440,7 +440,7 @@ namespace PomodoroSuite.FW.DAL
             sql.Append("(SELECT " + campos +
                 ",ROW_NUMBER() OVER(ORDER BY " +
                 (string.IsNullOrEmpty(orden.NombreColumna) ? _idTabla : this.ObtenerNombreCampoEntidad(orden.NombreColumna) + " " +
-                (orden.OrdenPor == TipoOrden.Ascendente ? "ASC" : "DESC")) +
+                (orden.OrdenPor == TipoOrden.Asc ? "ASC" : "DESC")) +
                 ") as NroFila FROM " + _nombreTabla + ")");
             sql.Append("SELECT " + campos + " FROM TablaTemporal");
             sql.Append(" WHERE NroFila BETWEEN " + desde + " AND " + hasta);
@@ -518,7 +518,7 @@ namespace PomodoroSuite.FW.DAL
                     {
                         if (!unico)
                         {
-                            if (filtro.FiltroConcatenacion == TipoFiltro.Y)
+                            if (filtro.FiltroConcatenacion == TipoFiltro.And)
                             {
                                 buffer.Append(" And ");
                             }
@@ -530,32 +530,32 @@ namespace PomodoroSuite.FW.DAL
                         buffer.Append(this.ObtenerNombreCampoEntidad(filtro.NombreCampo));
                         switch (filtro.OperacionLogica)
                         {
-                            case Operacion.DistintoDe:
+                            case Operacion.NoIgual:
                                 buffer.Append(" <> ");
                                 break;
-                            case Operacion.MayorIgualQue:
+                            case Operacion.MayorIgual:
                                 buffer.Append(" >= ");
                                 break;
-                            case Operacion.MenorIgualQue:
+                            case Operacion.MenorIgual:
                                 buffer.Append(" <= ");
                                 break;
-                            case Operacion.MenorQue:
+                            case Operacion.Menor:
                                 buffer.Append(" < ");
                                 break;
-                            case Operacion.IgualQue:
+                            case Operacion.Igual:
                                 buffer.Append(" = ");
                                 break;
-                            case Operacion.MayorQue:
+                            case Operacion.Mayor:
                                 buffer.Append(" > ");
                                 break;
-                            case Operacion.Contenido:
+                            case Operacion.Like:
                                 buffer.Append(" Like ");
                                 break;
                         }
 
-                        // Contenido wraps the parameter in % on both sides, which matches any
+                        // Like wraps the parameter in % on both sides, which matches any
                         // value containing the text.
-                        if (filtro.OperacionLogica == Operacion.Contenido)
+                        if (filtro.OperacionLogica == Operacion.Like)
                         {
                             buffer.Append("'%' + @" +
                                 filtro.NombreVariable + " + '%'");

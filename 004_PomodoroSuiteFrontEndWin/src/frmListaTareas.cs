@@ -8,6 +8,7 @@ namespace PomodoroSuite.FrontEnd.Win
     using System.Drawing;
     using System.Windows.Forms;
     using EN = PomodoroSuite.EntidadesNegocio;
+    using Enumeradores = PomodoroSuite.EntidadesNegocio.Enumeradores;
 
     public partial class frmListaTareas : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
@@ -33,7 +34,7 @@ namespace PomodoroSuite.FrontEnd.Win
             this.dalTarea = FabricaDAL.ObtenerDal<Tarea>();
 
             // The order of these entries decides the default that index 0 selects: Alta,
-            // PlanedForToday and Planeado. Items are shown by Texto and hold the enum in Valor.
+            // Planeado and Planeado. Items are shown by Texto and hold the enum in Valor.
             List<EntidadGenerica> lstPrioridades = new List<EntidadGenerica>();
             lstPrioridades.Add(new EntidadGenerica(Properties.Resources.prioridad_Alta, EN.Enumeradores.Prioridad.Alta));
             lstPrioridades.Add(new EntidadGenerica(Properties.Resources.prioridad_Normal, EN.Enumeradores.Prioridad.Normal));
@@ -42,8 +43,8 @@ namespace PomodoroSuite.FrontEnd.Win
             this.cmbPrioridad.DataSource = lstPrioridades;
 
             lstPrioridades = new List<EntidadGenerica>();
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.planificacion_Planeado, EN.Enumeradores.Planificacion.PlanedForToday));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.planificacion_NoPlaneado, EN.Enumeradores.Planificacion.NotPlaned));
+            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.planificacion_Planeado, EN.Enumeradores.Planificacion.Planeado));
+            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.planificacion_NoPlaneado, EN.Enumeradores.Planificacion.NoPlaneado));
 
             this.cmbPlanificacion.DataSource = lstPrioridades;
 
@@ -75,7 +76,7 @@ namespace PomodoroSuite.FrontEnd.Win
             // The status filter sits at index 1 because the user filter was added just before it.
             // Together they show the active user's tasks whose status is anything other than
             // Terminado.
-            filtros[1].OperacionLogica = Operacion.Distinto;
+            filtros[1].OperacionLogica = Operacion.NoIgual;
 
             this.gridTareas.DataSource = dalTarea.ObtenerListadoFiltrado(filtros);
             // The filter list is shared by loading and by the filter button. Clearing it after
@@ -149,7 +150,7 @@ namespace PomodoroSuite.FrontEnd.Win
 
             if (this.chkTag.Checked)
             {
-                filtros.Add(new Filtro("Tag", this.txtTag.Text, TipoValor.Directo));
+                filtros.Add(new Filtro("Tag", this.txtTag.Text, TipoValor.Cadena));
                 // Tag and name are matched with Like on the text as typed, and an empty box still
                 // adds a condition.
                 filtros[filtros.Count - 1].OperacionLogica = Operacion.Like;
@@ -157,7 +158,7 @@ namespace PomodoroSuite.FrontEnd.Win
 
             if (this.chkNombre.Checked)
             {
-                filtros.Add(new Filtro("Nombre", this.txtNombre.Text, TipoValor.Directo));
+                filtros.Add(new Filtro("Nombre", this.txtNombre.Text, TipoValor.Cadena));
                 filtros[filtros.Count - 1].OperacionLogica = Operacion.Like;
             }
 

@@ -39,7 +39,7 @@ namespace PomodoroSuite.FrontEnd.Win
             // Today's tasks are the half-open range from midnight today up to midnight tomorrow,
             // so a task starting at 23:59 is included and one at 00:00 tomorrow is not.
             filtros.Add(new Filtro("FechaInicio", Operacion.MayorIgual, DateTime.Now.Date));
-            filtros.Add(new Filtro("FechaInicio", Operacion.MenorQue, DateTime.Now.Date.AddDays(1)));
+            filtros.Add(new Filtro("FechaInicio", Operacion.Menor, DateTime.Now.Date.AddDays(1)));
             // Renames the third filter's variable so the upper date bound does not share a name
             // with the lower bound on the same FechaInicio field.
             filtros[2].NombreVariable = "FechaCreacionFin";
