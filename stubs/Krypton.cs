@@ -127,6 +127,15 @@ namespace ComponentFactory.Krypton.Toolkit
         public LabelStyle CaptionStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>
+        /// The designers resume the group box's layout without performing it, so the panel is fitted here.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
     }
 
     /// <summary>

@@ -33,11 +33,12 @@ namespace PomodoroSuite.FrontEnd.Win
         public TareaSet ObjTareaSet { get; private set; }
 
         /// <summary>
-        /// Shell that hosts the form that opened this one, which keeps the breaks.
+        /// Shell that hosts the form that opened this one, which keeps the breaks. Show(owner) may hand the owner's
+        /// top-level form, the Shell itself, rather than the MDI child.
         /// </summary>
         private Shell ShellActivo
         {
-            get { return this.Owner.MdiParent as Shell; }
+            get { return (this.Owner.MdiParent ?? this.Owner) as Shell; }
         }
 
         #region Eventos

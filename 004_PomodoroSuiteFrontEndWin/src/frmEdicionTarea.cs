@@ -114,7 +114,7 @@ namespace PomodoroSuite.FrontEnd.Win
 
                 MessageBox.Show(Resources.comun_GrabarCorrecto, Resources.comun_Informacion, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                this.Close();
+                this.DialogResult = DialogResult.OK;
             }
             catch(Exception ex)
             {

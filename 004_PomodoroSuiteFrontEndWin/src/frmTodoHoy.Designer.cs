@@ -349,6 +349,7 @@ namespace PomodoroSuite.FrontEnd.Win
             // 
             this.continuarMañanaToolStripMenuItem.Name = "continuarMañanaToolStripMenuItem";
             resources.ApplyResources(this.continuarMañanaToolStripMenuItem, "continuarMañanaToolStripMenuItem");
+            this.continuarMañanaToolStripMenuItem.Click += new System.EventHandler(this.continuarMañanaToolStripMenuItem_Click);
             // 
             // kryptonHeader1
             // 

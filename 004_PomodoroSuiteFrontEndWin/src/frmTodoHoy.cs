@@ -205,6 +205,25 @@ namespace PomodoroSuite.FrontEnd.Win
             }
         }
 
+        private void continuarMañanaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.gridTareas.SelectedRows != null && this.gridTareas.SelectedRows.Count > 0)
+            {
+                Tarea tarea = this.gridTareas.SelectedRows[0].DataBoundItem as Tarea;
+
+                // The task starts again tomorrow, so today's list loaded again leaves it out.
+                tarea.FechaInicio = DateTime.Now.Date.AddDays(1);
+
+                this.dalTarea.Actualizar(tarea);
+                this.frmTodoHoy_Load(sender, e);
+
+                if (this.OnRefrescar != null)
+                {
+                    OnRefrescar(null, e);
+                }
+            }
+        }
+
         private void verPomodorosToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (this.gridTareas.SelectedRows != null && this.gridTareas.SelectedRows.Count > 0)
