@@ -30,6 +30,7 @@ namespace PomodoroSuite.FrontEnd.Win
             this.bloqueo = true;
             this.txtLogin.Text = login;
             this.txtLogin.ReadOnly = true;
+            this.ActiveControl = this.txtPassword;
         }
 
         /// <summary>

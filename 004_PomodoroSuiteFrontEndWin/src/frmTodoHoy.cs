@@ -44,16 +44,14 @@ namespace PomodoroSuite.FrontEnd.Win
             // with the lower bound on the same FechaInicio field.
             filtros[2].NombreVariable = "FechaCreacionFin";
 
-            // The grid's binding source is replaced by the filtered list, so later casts to
-            // IList<Tarea> rely on this list.
-            this.gridTareas.DataSource = this.dalTarea.ObtenerListadoFiltrado(filtros);
+            List<Tarea> tareas = this.dalTarea.ObtenerListadoFiltrado(filtros);
 
             filtros.Clear();
 
             // Builds a comma-separated list of the work-session ids from today's tasks, skipping
             // tasks that have none; an empty list skips the query below. Example: tasks with ids
             // 3, null and 7 give "3,7".
-            string idTareaSet = string.Join(",", (this.gridTareas.DataSource as IList<Tarea>).Where(x => x.IdTareaSet != null).Select(x => x.IdTareaSet.ToString()).ToArray());
+            string idTareaSet = string.Join(",", tareas.Where(x => x.IdTareaSet != null).Select(x => x.IdTareaSet.ToString()).ToArray());
 
             if (!string.IsNullOrEmpty(idTareaSet))
             {
@@ -64,6 +62,11 @@ namespace PomodoroSuite.FrontEnd.Win
 
                 this.colTareaSet = FabricaDAL.ObtenerDal<TareaSet>().EjecutarQuery(qry);
             }
+
+            // The grid's binding source is replaced by the filtered list, so later casts to
+            // IList<Tarea> rely on this list. It is set last, so the row it enters already finds
+            // its task set.
+            this.gridTareas.DataSource = tareas;
         }
 
         private void gridTareas_RowEnter(object sender, DataGridViewCellEventArgs e)
