@@ -61,7 +61,7 @@ namespace DigitalClock
             base.OnPaint(e);
             using (Font font = new Font(FontFamily.GenericMonospace, Math.Max(8, Height / 2), FontStyle.Bold, GraphicsUnit.Pixel))
             {
-                TextRenderer.DrawText(e.Graphics, hours + ":" + minutes + ":" + seconds, font, ClientRectangle,
+                TextRenderer.DrawText(e.Graphics, hours.PadLeft(2, '0') + ":" + minutes.PadLeft(2, '0') + ":" + seconds.PadLeft(2, '0'), font, ClientRectangle,
                     UseWindowColours ? ForeColor : ColorDisplay, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             }
         }

@@ -47,17 +47,5 @@ namespace PomodoroSuite.Tests
                 Assert.Null(Program.UsuarioActivo);
             }
         }
-
-        [Fact]
-        public void ElBloqueoMuestraElLoginSinPermitirCambiarlo()
-        {
-            using (frmLogin login = new frmLogin("admin"))
-            {
-                login.Show();
-                KryptonTextBox txtLogin = Ui.Campo<KryptonTextBox>(login, "txtLogin");
-                Assert.Equal("admin", txtLogin.Text);
-                Assert.True(txtLogin.ReadOnly);
-            }
-        }
     }
 }

@@ -200,6 +200,7 @@ namespace PomodoroSuite.Tests
             List<string> mensajes = Ui.Responder(DialogResult.OK, () => Ui.EnDialogo<frmLogin>(login =>
             {
                 Assert.Equal(Program.UsuarioActivo.Login, Ui.Campo<KryptonTextBox>(login, "txtLogin").Text);
+                Assert.True(Ui.Campo<KryptonTextBox>(login, "txtLogin").ReadOnly);
                 Ui.Campo<KryptonTextBox>(login, "txtPassword").Text = "otra";
                 Ui.Clic(login, "btnAceptar");
                 Ui.Campo<KryptonTextBox>(login, "txtPassword").Text = "Clave";
