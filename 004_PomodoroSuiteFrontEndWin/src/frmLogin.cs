@@ -48,7 +48,7 @@ namespace PomodoroSuite.FrontEnd.Win
             List<Filtro> filtros = new List<Filtro>();
             filtros.Add(new Filtro("Login", this.txtLogin.Text, TipoValor.Cadena));
             Usuario usuario = FabricaDAL.ObtenerDal<Usuario>().ObtenerListadoFiltrado(filtros)
-                .FirstOrDefault(x => String.Equals(x.Password, this.txtPassword.Text, StringComparison.Ordinal));
+                .FirstOrDefault(x => x.Password == this.txtPassword.Text);
 
             if (usuario == null)
             {
