@@ -87,6 +87,31 @@ namespace PomodoroSuite.Tests
             query.Parametros.Add(new Parametro("Login", usuario.Login));
 
             Assert.Equal(usuario.IdUsuario, dalUsuario.EjecutarQuery(query).Single().IdUsuario);
+
+            Assert.Throws<ArgumentException>(() => dalUsuario.EjecutarQuery(new Query { Sentencia = "Usuario", Tipo = CommandType.TableDirect }));
+        }
+
+        [Fact]
+        public void LosConstructoresConConexionOConBaseLeenLosCampos()
+        {
+            Usuario usuario = Ui.Ingresar();
+            foreach (DalGenerico<Usuario> dal in new[] { new DalGenerico<Usuario>("PomodoroSuite"), new DalGenerico<Usuario>(dalUsuario.BD) })
+            {
+                Usuario leido = dal.Obtener(usuario.IdUsuario);
+                leido.Nombre = "Otro";
+                dal.Actualizar(leido);
+                Assert.Equal("Otro", dalUsuario.Obtener(usuario.IdUsuario).Nombre);
+                Assert.True(dal.Insertar(new Usuario { Login = "x" }) > usuario.IdUsuario);
+            }
+        }
+
+        [Fact]
+        public void InsertarALaVezDaACadaEntidadSuPropiaLlave()
+        {
+            Usuario[] usuarios = Enumerable.Range(0, 60).Select(i => new Usuario { Login = "par" + i + Guid.NewGuid().ToString("N").Substring(0, 8) }).ToArray();
+            usuarios.AsParallel().WithDegreeOfParallelism(4).ForAll(u => dalUsuario.Insertar(u));
+
+            Assert.All(usuarios, u => Assert.Equal(u.Login, dalUsuario.Obtener(u.IdUsuario).Login));
         }
 
         [Fact]

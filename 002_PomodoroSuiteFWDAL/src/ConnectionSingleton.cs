@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Data.Common;
 using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
@@ -8,8 +9,8 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace PomodoroSuite.FW.DAL
 {
     /// <summary>
-    /// Keeps one Database per connection name for the whole process. The Hashtable is used without
-    /// locks, and the _instancia field is shared by all callers.
+    /// Keeps one Database per connection name for the whole process. The Hashtable and the _instancia
+    /// field are shared by all callers, so one caller at a time runs ObtenerInstancia.
     /// </summary>
     class ConnectionSingleton
     {
@@ -17,6 +18,7 @@ namespace PomodoroSuite.FW.DAL
         private static string _nombreConexion = "";
         private static Hashtable _conexiones = new Hashtable();
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static Database ObtenerInstancia(string nombre)
         {
             // A name that was stored with a null value takes this branch and is resolved again

@@ -31,9 +31,7 @@ namespace PomodoroSuite.FW.DAL
         private DbTransaction _transaccion;
 
         /// <summary>
-        /// Only this constructor reads the column metadata. The other two leave _propiedades,
-        /// _idTabla and _camposTabla unset, so reads, inserts and updates fail or build bad SQL on
-        /// those instances.
+        /// Every constructor reads the column metadata into _propiedades, _idTabla and _camposTabla.
         /// </summary>
         public DalGenerico()
         {
@@ -43,8 +41,7 @@ namespace PomodoroSuite.FW.DAL
         }
 
         /// <summary>
-        /// Sets only the table name and connection, without property metadata. Any method that
-        /// needs columns or the key will fail on an instance built this way.
+        /// Sets the table name and connection, and reads the property metadata.
         /// </summary>
         public DalGenerico(string nombreConexion)
         {
@@ -53,6 +50,7 @@ namespace PomodoroSuite.FW.DAL
             _nombreTabla = 
                 ((MapearTabla)_tipoEntidad.GetCustomAttributes(typeof(MapearTabla), false)[0]).NombreTabla;
             _nombreConexion = nombreConexion;
+            ObtenerMetaDataTabla();
         }
 
         public DalGenerico(Database database)
@@ -61,6 +59,7 @@ namespace PomodoroSuite.FW.DAL
             _tipoEntidad = typeof(TEntidad);
             _nombreTabla = 
                 ((MapearTabla)_tipoEntidad.GetCustomAttributes(typeof(MapearTabla), false)[0]).NombreTabla;
+            ObtenerMetaDataTabla();
         }
         
         public Database BD
@@ -210,9 +209,9 @@ namespace PomodoroSuite.FW.DAL
             }
             finally
             {
-                // Connection is null here if the failure came before ExecuteReader. In that case
-                // reading State throws from inside the finally block.
-                if (cmd.Connection.State != ConnectionState.Closed)
+                // Connection is null here if the failure came before ExecuteReader, and then the
+                // original error is the one thrown.
+                if (cmd.Connection != null && cmd.Connection.State != ConnectionState.Closed)
                 {
                     cmd.Connection.Close();
                     cmd.Dispose();
@@ -247,6 +246,7 @@ namespace PomodoroSuite.FW.DAL
                 "INSERT INTO " + _nombreTabla +
                 " (" + _camposTabla + ") VALUES (@" + _camposTabla.Replace(",", ",@") + ")";
             object objSql;
+            int id = 0;
             foreach (string nombre in _camposTabla.Split(','))
             {
                 objSql = _propiedades[nombre].GetValue(entidad);
@@ -274,6 +274,12 @@ namespace PomodoroSuite.FW.DAL
                         try
                         {
                             this.EjecutarNonQuery(query, transaccion);
+                            // The id is read inside the transaction, on the insert's own connection,
+                            // so an insert from another session can't take its place.
+                            DbCommand cmdId = conexion.CreateCommand();
+                            cmdId.Transaction = transaccion;
+                            cmdId.CommandText = "SELECT @@IDENTITY";
+                            id = Convert.ToInt32(cmdId.ExecuteScalar());
                             transaccion.Commit();
                         }
                         catch (Exception ex)
@@ -283,9 +289,8 @@ namespace PomodoroSuite.FW.DAL
                         }
                     }
                 }
-                // The id is read after the transaction commits and outside it. It is written back
-                // into the entity so the caller sees the new key.
-                _propiedades[_idTabla].SetValue(entidad, this.ObtenerUltimoID());
+                // The id is written back into the entity so the caller sees the new key.
+                _propiedades[_idTabla].SetValue(entidad, id);
                 return (int)_propiedades[_idTabla].GetValue(entidad);
 
         }
