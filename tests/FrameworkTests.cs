@@ -88,6 +88,8 @@ namespace PomodoroSuite.Tests
 
             Assert.Equal(usuario.IdUsuario, dalUsuario.EjecutarQuery(query).Single().IdUsuario);
 
+            Query sinTipo = new Query { Sentencia = query.Sentencia, Parametros = query.Parametros };
+            Assert.Equal(usuario.IdUsuario, dalUsuario.EjecutarQuery(sinTipo).Single().IdUsuario);
             Assert.Throws<ArgumentException>(() => dalUsuario.EjecutarQuery(new Query { Sentencia = "Usuario", Tipo = CommandType.TableDirect }));
         }
 

@@ -16,11 +16,10 @@ namespace PomodoroSuite.FW.Comun.Apoyo
         public string Sentencia { get; set; }
 
         /// <summary>
-        /// DefaultValue is only metadata; it does not set the property, which starts as
-        /// CommandType's zero value.
+        /// Starts as Text, the value that DefaultValue names.
         /// </summary>
         [DefaultValue(CommandType.Text)]
-        public CommandType Tipo { get; set; }
+        public CommandType Tipo { get; set; } = CommandType.Text;
 
         public List<Parametro> Parametros
         {
