@@ -40,7 +40,9 @@ namespace PomodoroSuite.FrontEnd.Win
         private void tsmiBloquear_Click(object sender, EventArgs e)
         {
            
-            new frmLogin(Program.UsuarioActivo.Login){StartPosition=FormStartPosition.CenterParent}.ShowDialog();
+            var c = new frmLogin(Program.UsuarioActivo.Login){StartPosition=FormStartPosition.CenterParent};
+            c.ShowDialog();
+            c.Dispose();
         }
 
         private void tsmiListaTareas_Click(object sender, EventArgs e)
@@ -56,8 +58,8 @@ namespace PomodoroSuite.FrontEnd.Win
                 listaTareas.Show();
                 listaTareas.WindowState = FormWindowState.Maximized;
                 // The two forms refresh each other, but the handlers are wired only when the other
-                // form is already open.
-                if (todoHoy != null)
+                // form is still open.
+                if (todoHoy != null && !todoHoy.IsDisposed)
                 {
                     listaTareas.OnRefrescar += todoHoy.Refrescar;
                     todoHoy.OnRefrescar += listaTareas.Refrescar;
@@ -83,7 +85,7 @@ namespace PomodoroSuite.FrontEnd.Win
                 todoHoy.MdiParent = this;
                 todoHoy.WindowState = FormWindowState.Maximized;
                 todoHoy.Show();
-                if (listaTareas != null)
+                if (listaTareas != null && !listaTareas.IsDisposed)
                 {
                     todoHoy.OnRefrescar += listaTareas.Refrescar;
                     listaTareas.OnRefrescar += todoHoy.Refrescar;

@@ -212,6 +212,8 @@ namespace PomodoroSuite.FrontEnd.Win
                     this.OnRefrescar(null, e);
                 }
             }
+
+            frm.Dispose();
         }
 
         /// <summary>
@@ -234,6 +236,8 @@ namespace PomodoroSuite.FrontEnd.Win
                         this.OnRefrescar(null, e);
                     }
                 }
+
+                frm.Dispose();
             }
         }
 
@@ -285,6 +289,7 @@ namespace PomodoroSuite.FrontEnd.Win
                 {
                     frmVisorPomodoros frm = new frmVisorPomodoros(tarea.IdTareaSet.Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }

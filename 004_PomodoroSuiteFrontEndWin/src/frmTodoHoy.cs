@@ -238,6 +238,7 @@ namespace PomodoroSuite.FrontEnd.Win
                 {
                     frmVisorPomodoros frmVisorPomodoros = new frmVisorPomodoros(tarea.IdTareaSet.Value);
                     frmVisorPomodoros.ShowDialog();
+                    frmVisorPomodoros.Dispose();
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace PomodoroSuite.FrontEnd.Win
         {
             if (gridUsuarios.SelectedRows.Count > 0)
             {
-                Usuario usuario = gridUsuarios.SelectedRows[0].DataBoundItem as Usuario;
+                Usuario usuario = gridUsuarios.Rows[e.RowIndex].DataBoundItem as Usuario;
                 txtNombre.Text = usuario.Nombre;
                 txtLogin.Text = usuario.Login;
                 txtPwd.Text = usuario.Password;
