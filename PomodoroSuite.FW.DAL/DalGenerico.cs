@@ -585,27 +585,27 @@ namespace PomodoroSuite.FW.DAL
         /// </summary>
         private TEntidad CargarEntidad(IDataReader reader, params bool[] hijos)
         {
-            TEntidad entidadHija = new TEntidad();
+            TEntidad entidad = new TEntidad();
             for (int i = 0; i < reader.FieldCount; i++)
             {
                 if (_propiedades[reader.GetName(i)].PropertyType.BaseType.Equals(typeof(Enum)))
                 {
-                    _propiedades[reader.GetName(i)].SetValue(entidadHija,
+                    _propiedades[reader.GetName(i)].SetValue(entidad,
                     Enum.Parse(_propiedades[reader.GetName(i)].PropertyType,
                         reader.GetValue(i).ToString()));
                 }
                 else
                     if (reader.GetValue(i) is DBNull)
                     {
-                        _propiedades[reader.GetName(i)].SetValue(entidadHija, null);
+                        _propiedades[reader.GetName(i)].SetValue(entidad, null);
                     }
                     else
                     {
-                        _propiedades[reader.GetName(i)].SetValue(entidadHija, reader.GetValue(i));
+                        _propiedades[reader.GetName(i)].SetValue(entidad, reader.GetValue(i));
                     }
             }
 
-            return entidadHija;
+            return entidad;
         }
 
         protected void EjecutarNonQuery(Comun.Apoyo.Query query, DbTransaction transaccion)

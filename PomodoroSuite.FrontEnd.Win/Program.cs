@@ -25,8 +25,8 @@ namespace PomodoroSuite.FrontEnd.Win
             Thread.CurrentThread.CurrentCulture = ci;
             Thread.CurrentThread.CurrentUICulture = ci;
 
-            frmLogin front = new frmLogin();
-            front.ShowDialog();
+            frmLogin frm = new frmLogin();
+            frm.ShowDialog();
 
             if (UsuarioActivo != null)
             {

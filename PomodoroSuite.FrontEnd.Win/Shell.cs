@@ -40,9 +40,9 @@ namespace PomodoroSuite.FrontEnd.Win
         private void tsmiBloquear_Click(object sender, EventArgs e)
         {
            
-            var c = new frmLogin(Program.UsuarioActivo.Login){StartPosition=FormStartPosition.CenterParent};
-            c.ShowDialog();
-            c.Dispose();
+            var frm = new frmLogin(Program.UsuarioActivo.Login){StartPosition=FormStartPosition.CenterParent};
+            frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void tsmiListaTareas_Click(object sender, EventArgs e)
@@ -104,19 +104,19 @@ namespace PomodoroSuite.FrontEnd.Win
 
         private void tsmiConfiguracion_Click(object sender, EventArgs e)
         {
-            var c = new frmConfiguracion();
+            var frm = new frmConfiguracion();
             // Forms shown with ShowDialog are not disposed on close, so this is done here.
-            c.ShowDialog();
-            c.Dispose();
-            c = null;
+            frm.ShowDialog();
+            frm.Dispose();
+            frm = null;
         }
 
         private void tsmiUsuarios_Click(object sender, EventArgs e)
         {
-            var c = new frmUsuarios();
-            c.ShowDialog();
-            c.Dispose();
-            c = null;
+            var frm = new frmUsuarios();
+            frm.ShowDialog();
+            frm.Dispose();
+            frm = null;
         }
 
         private void tsmiCerrarSesion_Click(object sender, EventArgs e)

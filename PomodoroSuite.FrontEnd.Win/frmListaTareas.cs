@@ -35,27 +35,27 @@ namespace PomodoroSuite.FrontEnd.Win
 
             // The order of these entries decides the default that index 0 selects: Alta,
             // Planeado and Planeado. Items are shown by Texto and hold the enum in Valor.
-            List<EntidadGenerica> lstPrioridades = new List<EntidadGenerica>();
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.prioridad_Alta, EN.Enumeradores.Prioridad.Alta));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.prioridad_Normal, EN.Enumeradores.Prioridad.Normal));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.prioridad_Baja, EN.Enumeradores.Prioridad.Baja));
+            List<EntidadGenerica> lista = new List<EntidadGenerica>();
+            lista.Add(new EntidadGenerica(Properties.Resources.prioridad_Alta, EN.Enumeradores.Prioridad.Alta));
+            lista.Add(new EntidadGenerica(Properties.Resources.prioridad_Normal, EN.Enumeradores.Prioridad.Normal));
+            lista.Add(new EntidadGenerica(Properties.Resources.prioridad_Baja, EN.Enumeradores.Prioridad.Baja));
 
-            this.cmbPrioridad.DataSource = lstPrioridades;
+            this.cmbPrioridad.DataSource = lista;
 
-            lstPrioridades = new List<EntidadGenerica>();
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.planificacion_Planeado, EN.Enumeradores.Planificacion.Planeado));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.planificacion_NoPlaneado, EN.Enumeradores.Planificacion.NoPlaneado));
+            lista = new List<EntidadGenerica>();
+            lista.Add(new EntidadGenerica(Properties.Resources.planificacion_Planeado, EN.Enumeradores.Planificacion.Planeado));
+            lista.Add(new EntidadGenerica(Properties.Resources.planificacion_NoPlaneado, EN.Enumeradores.Planificacion.NoPlaneado));
 
-            this.cmbPlanificacion.DataSource = lstPrioridades;
+            this.cmbPlanificacion.DataSource = lista;
 
 
-            lstPrioridades = new List<EntidadGenerica>();
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.estado_Planeado, EN.Enumeradores.Estado.Planeado));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.estado_EnProgreso, EN.Enumeradores.Estado.EnProgreso));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.estado_Terminado, EN.Enumeradores.Estado.Terminado));
-            lstPrioridades.Add(new EntidadGenerica(Properties.Resources.estado_Cancelado, EN.Enumeradores.Estado.Cancelado));
+            lista = new List<EntidadGenerica>();
+            lista.Add(new EntidadGenerica(Properties.Resources.estado_Planeado, EN.Enumeradores.Estado.Planeado));
+            lista.Add(new EntidadGenerica(Properties.Resources.estado_EnProgreso, EN.Enumeradores.Estado.EnProgreso));
+            lista.Add(new EntidadGenerica(Properties.Resources.estado_Terminado, EN.Enumeradores.Estado.Terminado));
+            lista.Add(new EntidadGenerica(Properties.Resources.estado_Cancelado, EN.Enumeradores.Estado.Cancelado));
 
-            this.cmbEstado.DataSource = lstPrioridades;
+            this.cmbEstado.DataSource = lista;
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace PomodoroSuite.FrontEnd.Win
             filtros.Add(new Filtro("FechaInicio", Operacion.Menor, DateTime.Now.Date.AddDays(1)));
             // Renames the third filter's variable so the upper date bound does not share a name
             // with the lower bound on the same FechaInicio field.
-            filtros[2].NombreVariable = "FechaCreacionFin";
+            filtros[2].NombreVariable = "FechaInicioFin";
 
             List<Tarea> tareas = this.dalTarea.ObtenerListadoFiltrado(filtros);
 
@@ -51,13 +51,13 @@ namespace PomodoroSuite.FrontEnd.Win
             // Builds a comma-separated list of the work-session ids from today's tasks, skipping
             // tasks that have none; an empty list skips the query below. Example: tasks with ids
             // 3, null and 7 give "3,7".
-            string idTareaSet = string.Join(",", tareas.Where(x => x.IdTareaSet != null).Select(x => x.IdTareaSet.ToString()).ToArray());
+            string idsTareaSet = string.Join(",", tareas.Where(x => x.IdTareaSet != null).Select(x => x.IdTareaSet.ToString()).ToArray());
 
-            if (!string.IsNullOrEmpty(idTareaSet))
+            if (!string.IsNullOrEmpty(idsTareaSet))
             {
                 Query qry = new Query();
                 qry.Sentencia = "SELECT ts.* FROM TareaSet AS ts INNER JOIN Tarea AS t ON ts.IdTareaSet = t.IdTareaSet " +
-                    "WHERE ts.IdTareaSet IN (" + idTareaSet + ")";
+                    "WHERE ts.IdTareaSet IN (" + idsTareaSet + ")";
                 qry.Tipo = CommandType.Text;
 
                 this.colTareaSet = FabricaDAL.ObtenerDal<TareaSet>().EjecutarQuery(qry);
