@@ -74,13 +74,11 @@ namespace PomodoroSuite.FW.DAL
 
         public int ContarRegistros()
         {
-            int suma = 0;
             // Counts the column "Id" + class name, not _idTabla. For an entity class Tarea this is
             // "Select count(IdTarea) From <table>", so the key column must follow that naming.
             string sql = "Select count(Id" + _tipoEntidad.Name + ") From " + _nombreTabla;
             // COUNT comes back as Int32 on SQL Server and as Int64 on other providers, so it is converted.
-            suma = Convert.ToInt32(_database.ExecuteScalar(CommandType.Text, sql));
-            return suma;
+            return Convert.ToInt32(_database.ExecuteScalar(CommandType.Text, sql));
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -14,7 +15,7 @@ namespace PomodoroSuite.FrontEnd.Win
         public frmUsuarios()
         {           
             InitializeComponent();
-            dalUsuario = FW.DAL.FabricaDAL.ObtenerDal<PomodoroSuite.EntidadesNegocio.Usuario>();
+            dalUsuario = FabricaDAL.ObtenerDal<Usuario>();
         }
 
         private void frmUsuarios_Load(object sender, EventArgs e)
@@ -52,7 +53,7 @@ namespace PomodoroSuite.FrontEnd.Win
             Usuario usuario = null;
             if (txtPwd.Enabled)
             {
-                if (((gridUsuarios.DataSource as System.Collections.Generic.IList<PomodoroSuite.EntidadesNegocio.Usuario>))
+                if ((gridUsuarios.DataSource as IList<Usuario>)
                         .FirstOrDefault(x => x.Login == txtLogin.Text) != null)
                 {
                     MessageBox.Show(Properties.Resources.frmUsuarios_LoginExistente, 
@@ -87,7 +88,7 @@ namespace PomodoroSuite.FrontEnd.Win
                 usuario.Nombre = txtNombre.Text;
                 if (txtLogin.Text != usuario.Login)
                 {
-                    if (((gridUsuarios.DataSource as System.Collections.Generic.IList<PomodoroSuite.EntidadesNegocio.Usuario>))
+                    if ((gridUsuarios.DataSource as IList<Usuario>)
                             .FirstOrDefault(x => x.Login == txtLogin.Text) != null)
                     {
                         MessageBox.Show(Properties.Resources.frmUsuarios_LoginExistente,
