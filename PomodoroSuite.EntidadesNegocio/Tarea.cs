@@ -45,8 +45,8 @@ namespace PomodoroSuite.EntidadesNegocio
         public string Tag { get; set; }
 
         /// <summary>
-        /// Stored as the enum's integer value, so the numbers in Planificacion, Prioridad and
-        /// Estado must not be renumbered.
+        /// Stored as the enum member's name, so the names in Planificacion, Prioridad and
+        /// Estado must not be renamed.
         /// </summary>
         [CampoTabla]
         public Planificacion PlanificacionTarea { get; set; }

@@ -428,7 +428,7 @@ namespace PomodoroSuite.FW.DAL
             if (tamanioPagina <= 0)
                 tamanioPagina = 10;
 
-            // Page 3 of size 10 gives rows 11 through 30? No: it gives desde 21 and hasta 30. The
+            // Page 3 of size 10 gives desde 21 and hasta 30. The
             // arithmetic is done in int before being widened to long, so very large inputs can
             // overflow.
             desde = ((indicePagina - 1) * tamanioPagina) + 1;
@@ -461,7 +461,7 @@ namespace PomodoroSuite.FW.DAL
         }
 
         /// <summary>
-        /// The column list includes the key. It is cached for 30 under a key built from the type
+        /// The column list includes the key. It is cached for 30 minutes under a key built from the type
         /// name, so two entity types with the same name in different namespaces would share one
         /// entry. With no mapped properties, Substring(0, -1) throws.
         /// </summary>

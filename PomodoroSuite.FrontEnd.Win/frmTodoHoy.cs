@@ -63,9 +63,8 @@ namespace PomodoroSuite.FrontEnd.Win
                 this.colTareaSet = FabricaDAL.ObtenerDal<TareaSet>().EjecutarQuery(qry);
             }
 
-            // The grid's binding source is replaced by the filtered list, so later casts to
-            // IList<Tarea> rely on this list. It is set last, so the row it enters already finds
-            // its task set.
+            // The grid's binding source is replaced by the filtered list. It is set last, so the
+            // row it enters already finds its task set.
             this.gridTareas.DataSource = tareas;
         }
 

@@ -1,7 +1,7 @@
 namespace PomodoroSuite.EntidadesNegocio.Enumeradores
 {
     /// <summary>
-    /// Values are persisted as integers; keep the numbers when adding members.
+    /// Values are persisted by name; keep the names when adding members.
     /// </summary>
     public enum Estado
     {

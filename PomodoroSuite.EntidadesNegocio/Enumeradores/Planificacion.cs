@@ -1,7 +1,7 @@
 namespace PomodoroSuite.EntidadesNegocio.Enumeradores
 {
     /// <summary>
-    /// Stored as an integer in Tarea; the existing numbers must stay fixed.
+    /// Stored by name in Tarea; the existing names must stay fixed.
     /// </summary>
     public enum Planificacion
     {

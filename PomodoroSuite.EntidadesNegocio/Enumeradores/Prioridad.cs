@@ -1,7 +1,7 @@
 namespace PomodoroSuite.EntidadesNegocio.Enumeradores
 {
     /// <summary>
-    /// Stored as an integer; order runs from low (0) to high (2).
+    /// Stored by name; order runs from low (0) to high (2).
     /// </summary>
     public enum Prioridad
     {
