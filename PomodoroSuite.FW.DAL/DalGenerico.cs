@@ -46,9 +46,6 @@ namespace PomodoroSuite.FW.DAL
         public DalGenerico(string nombreConexion)
         {
             _database = ConnectionSingleton.ObtenerInstancia(nombreConexion);
-            _tipoEntidad = typeof(TEntidad);
-            _nombreTabla = 
-                ((MapearTabla)_tipoEntidad.GetCustomAttributes(typeof(MapearTabla), false)[0]).NombreTabla;
             _nombreConexion = nombreConexion;
             ObtenerMetaDataTabla();
         }
@@ -56,9 +53,6 @@ namespace PomodoroSuite.FW.DAL
         public DalGenerico(Database database)
         {
             _database = database;
-            _tipoEntidad = typeof(TEntidad);
-            _nombreTabla = 
-                ((MapearTabla)_tipoEntidad.GetCustomAttributes(typeof(MapearTabla), false)[0]).NombreTabla;
             ObtenerMetaDataTabla();
         }
         
@@ -289,7 +283,7 @@ namespace PomodoroSuite.FW.DAL
                 }
                 // The id is written back into the entity so the caller sees the new key.
                 _propiedades[_idTabla].SetValue(entidad, id);
-                return (int)_propiedades[_idTabla].GetValue(entidad);
+                return id;
 
         }
 
